@@ -44,7 +44,7 @@ public class BULLET : uScriptLogic
     
     private uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_7 = new uScriptAct_Toggle( );
     private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_7 = new UnityEngine.GameObject[] {};
-    // False = only affect target GameObject, True = affect GameObject plus all children.
+    // False = affect GameObject plus all children, True = only affect target GameObject.
     private bool logic_uScriptAct_Toggle_IgnoreChildren_7;
     private bool logic_uScriptAct_Toggle_Out_7 = true;
     // '(none)'
@@ -82,7 +82,7 @@ public class BULLET : uScriptLogic
     private uScriptCon_Gate logic_uScriptCon_Gate_uScriptCon_Gate_16 = new uScriptCon_Gate( );
     // True = Open the Gate, False = Closed the Gate
     private bool logic_uScriptCon_Gate_StartOpen_16 = (bool)true;
-    // -1 is ignored, 0 will close the gate before passing the event, 1 will pass the event once and then close the gate, 2 will pass the first two events and then close the gate.
+    // 0 or less never closes the gate, 1 will pass the event once and then close the gate, 2 will pass the first two events and then close the gate.
     private int logic_uScriptCon_Gate_AutoCloseCount_16 = (int)1;
     private bool logic_uScriptCon_Gate_IsOpen_16;
     

@@ -10,6 +10,12 @@ public class CheckInternet : MonoBehaviour
 
 	public static bool is_internet_connect = false;
 
+	/// <summary>
+	/// The two sites getInternetConnect probes, in order.
+	/// </summary>
+	public static string FirstProbeUri = "https://www.google.com";
+	public static string SecondProbeUri = "https://www.yandex.ru";
+
 	void Start()
 	{
 
@@ -41,10 +47,10 @@ public class CheckInternet : MonoBehaviour
 	/// </summary>
 	public static bool getInternetConnect()
 	{
-		string html = GetHtmlFromUri("https://www.google.com");
+		string html = GetHtmlFromUri(FirstProbeUri);
 		if (html == string.Empty)
 		{
-			string html2 = GetHtmlFromUri("https://www.yandex.ru");
+			string html2 = GetHtmlFromUri(SecondProbeUri);
 			if (html2 == string.Empty)
 			{
 				is_internet_connect = IsInternetConnection9();

@@ -7,7 +7,7 @@ using Random = UnityEngine.Random;
 
 /// <summary>
 /// Graph-driven behaviour. At start it optionally picks a random rotation scaled twice, stores it
-/// in x, y and z, and then writes that rotation to the parent object on every Update while the gate
+/// in x, y and z, and then turns the parent object by that rotation on every Update while the gate
 /// is open. Leaving the screen can switch the parent object off.
 /// </summary>
 [FriendlyName("Untitled", "")]
@@ -45,9 +45,9 @@ public class Random_rotation : uScriptLogic
     /// </summary>
     UnityEngine.Space logic_uScriptAct_SetGameObjectRotation_CoordinateSystem_3 = UnityEngine.Space.Self;
     /// <summary>
-    /// False means the degrees replace the rotation and are not added on top each frame.
+    /// True means the degrees are added on top of the rotation each frame, so the object turns.
     /// </summary>
-    System.Boolean logic_uScriptAct_SetGameObjectRotation_AsOffset_3 = (bool)false;
+    System.Boolean logic_uScriptAct_SetGameObjectRotation_AsOffset_3 = (bool)true;
     bool logic_uScriptAct_SetGameObjectRotation_Out_3 = true;
 
     //pointer to script instanced logic node
@@ -289,9 +289,8 @@ logic_uScriptAct_Toggle_uScriptAct_Toggle_24.ToggleOut -= new System.EventHandle
 
 
     /// <summary>
-    /// Passes x, y and z as degrees with AsOffset false, so the rotation is set to these values
-    /// rather than added to the current one. Because x, y and z do not change per frame, every pass
-    /// writes the same rotation.
+    /// Passes x, y and z as degrees with AsOffset true, so they are added to the current rotation.
+    /// Every pass turns the object by the same x, y and z degrees.
     /// </summary>
     void Relay_In_3() {
         {

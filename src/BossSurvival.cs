@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class BossSurvival : MonoBehaviour
+{
+	public int Rank;
+}

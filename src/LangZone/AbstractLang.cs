@@ -1,0 +1,101 @@
+namespace LangZone
+{
+	/// <summary>
+	/// The text keys shared by every language table; each table maps them to its own text.
+	/// </summary>
+	public abstract class AbstractLang
+	{
+		public const string ACH_FIRST_BLOOD = "ACH_FIRST_BLOOD";
+		public const string ACH_VETERAN = "ACH_VETERAN";
+		public const string ACH_EAGLE = "ACH_EAGLE";
+		public const string ACH_SHARK = "ACH_SHARK";
+		public const string ACH_ANT_BEAR = "ACH_ANT_BEAR";
+		public const string ACH_TRUCKER = "ACH_TRUCKER";
+		public const string ACH_COLLECTOR = "ACH_COLLECTOR";
+		public const string ACH_ARMORER = "ACH_ARMORER";
+		public const string ACH_BROTHERS_IN_ARMS = "ACH_BROTHERS_IN_ARMS";
+		public const string ACH_WARBLER = "ACH_WARBLER";
+		public const string ACH_SCROOGE_MCDUCK = "ACH_SCROOGE_MCDUCK";
+		public const string ACH_CHEER_UP = "ACH_CHEER_UP";
+		public const string ACH_FAN = "ACH_FAN";
+		public const string ACH_ONE_MILLION_CLUB = "ACH_ONE_MILLION_CLUB";
+		public const string ACH_TRAIN_DRIVER = "ACH_TRAIN_DRIVER";
+		public const string ACH_CAPTAIN = "ACH_CAPTAIN";
+		public const string ACH_IMPATIENT = "ACH_IMPATIENT";
+		public const string ACH_HIGHLANDER = "ACH_HIGHLANDER";
+		public const string ACH_HELICALYPSE_NOW = "ACH_HELICALYPSE_NOW";
+		public const string ACH_HELINATOR = "ACH_HELINATOR";
+		public const string ACH_HELI_NORRIS = "ACH_HELI_NORRIS";
+		public const string ACH_TROPIC_COPTER = "ACH_TROPIC_COPTER";
+		public const string ACH_RUSH_HELI = "ACH_RUSH_HELI";
+		public const string ACH_RAMBO = "ACH_RAMBO";
+		public const string MINI_ACH_METERS_IN_LEVEL = "MINI_ACH_METERS_IN_LEVEL";
+		public const string MINI_ACH_METERS_IN_ONE_GO = "MINI_ACH_METERS_IN_ONE_GO";
+		public const string MINI_DESTROY_ENEMIES_IN_LEVEL = "MINI_DESTROY_ENEMIES_IN_LEVEL";
+		public const string MINI_DESTROY_ENEMIES_IN_ONE_GO = "MINI_DESTROY_ENEMIES_IN_ONE_GO";
+		public const string MINI_COLLECT_COINS_IN_LEVEL = "MINI_COLLECT_COINS_IN_LEVEL";
+		public const string MINI_COLLECT_COINS_IN_ONE_GO = "MINI_COLLECT_COINS_IN_ONE_GO";
+		public const string BRIF_DESTROY_ENEMY_HELICOPTER = "BRIF_DESTROY_ENEMY_HELICOPTER";
+		public const string BRIF_DESTROY_WARSHIPS = "BRIF_DESTROY_WARSHIPS";
+		public const string BRIF_DESTROY_ARTILLERY = "BRIF_DESTROY_ARTILLERY";
+		public const string BRIF_PROTECT_CONVOY = "BRIF_PROTECT_CONVOY";
+		public const string BRIF_DESTROY_SUBMARINE = "BRIF_DESTROY_SUBMARINE";
+		public const string BRIF_DEMOLISH_PRISON = "BRIF_DEMOLISH_PRISON";
+		public const string BRIF_DESTROY_TRAIN = "BRIF_DESTROY_TRAIN";
+		public const string BRIF_DESTROY_MILITARY_AIRCRAFT = "BRIF_DESTROY_MILITARY_AIRCRAFT";
+		public const string BRIF_PREVENT_ENEMY_LOADING = "BRIF_PREVENT_ENEMY_LOADING";
+		public const string BRIF_ELIMINATE_DR_EVIL = "BRIF_ELIMINATE_DR_EVIL";
+		public const string BRIF_XXX_11 = "BRIF_XXX_11";
+		public const string BRIF_XXX_12 = "BRIF_XXX_12";
+		public const string BRIF_XXX_13 = "BRIF_XXX_13";
+		public const string BRIF_XXX_14 = "BRIF_XXX_14";
+		public const string BRIF_XXX_15 = "BRIF_XXX_15";
+		public const string RATE_DESCRIPTION = "RATE_DESCRIPTION";
+		public const string IAP_NAME_1 = "IAP_NAME_1";
+		public const string IAP_NAME_2 = "IAP_NAME_2";
+		public const string IAP_NAME_3 = "IAP_NAME_3";
+		public const string IAP_NAME_4 = "IAP_NAME_4";
+		public const string IAP_NAME_5 = "IAP_NAME_5";
+		public const string IAP_NAME_7 = "IAP_NAME_7";
+		public const string IAP_DESCRIPTION_1 = "IAP_DESCRIPTION_1";
+		public const string IAP_DESCRIPTION_2 = "IAP_DESCRIPTION_2";
+		public const string IAP_DESCRIPTION_3 = "IAP_DESCRIPTION_3";
+		public const string IAP_DESCRIPTION_4 = "IAP_DESCRIPTION_4";
+		public const string IAP_DESCRIPTION_5 = "IAP_DESCRIPTION_5";
+		public const string IAP_DESCRIPTION_7 = "IAP_DESCRIPTION_7";
+		public const string LP_DAYS_3 = "LP_DAYS_3";
+		public const string LP_DAYS_7 = "LP_DAYS_7";
+		public const string LP_DAYS_14 = "LP_DAYS_14";
+		public const string LP_IAP_1 = "LP_IAP_1";
+		public const string LP_IAP_2 = "LP_IAP_2";
+		public const string LP_IAP_3 = "LP_IAP_3";
+		public const string LP_IAP_4 = "LP_IAP_4";
+		public const string LP_IAP_5 = "LP_IAP_5";
+		public const string LP_IAP_6 = "LP_IAP_6";
+		public const string LP_IAP_7 = "LP_IAP_7";
+		public const string LP_HELLIC_N = "LP_HELLIC_N";
+		public const string LP_HELLIC_M = "LP_HELLIC_M";
+		public const string AU_MAIN_M_SIGN_IN = "AU_MAIN_M_SIGN_IN";
+		public const string AU_MAIN_M_REGISTER = "AU_MAIN_M_REGISTER";
+		public const string AU_SU_EMAIL = "AU_SU_EMAIL";
+		public const string AU_SU_PASSWORD = "AU_SU_PASSWORD";
+		public const string AU_SU_DESCCRIPTION_LABEL = "AU_SU_DESCCRIPTION_LABEL";
+		public const string AU_SU_PLAYERNAME = "AU_SU_PLAYERNAME";
+		public const string AU_SU_BUTTON_LABEL = "AU_SU_BUTTON_LABEL";
+		public const string AU_SU_ERR_EMAIL_DUBL_TEXT = "AU_SU_ERR_EMAIL_DUBL_TEXT";
+		public const string AU_SU_ERR_EMAIL_NOTTRUE_TEXT = "AU_SU_ERR_EMAIL_NOTTRUE_TEXT";
+		public const string AU_SU_ERR_USERNAME_NOTTRUE_TEXT = "AU_SU_ERR_USERNAME_NOTTRUE_TEXT";
+		public const string AU_SU_ERR_PASSWORD_NOTTRUE_TEXT = "AU_SU_ERR_PASSWORD_NOTTRUE_TEXT";
+		public const string AU_ALL_ERR_SERVER_ERR_TEXT = "AU_ALL_ERR_SERVER_ERR_TEXT";
+		public const string AU_LOGIN_BUTTON_LABEL = "AU_LOGIN_BUTTON_LABEL";
+		public const string AU_LOGIN_FORGOT_PASSWORD_LABEL = "AU_LOGIN_FORGOT_PASSWORD_LABEL";
+		public const string AU_LOGIN_DESCCRIPTION_LABEL = "AU_LOGIN_DESCCRIPTION_LABEL";
+		public const string AU_LOGIN_EMAIL_OR_PASSS_NOTTRUE_TEXT = "AU_LOGIN_EMAIL_OR_PASSS_NOTTRUE_TEXT";
+		public const string AU_FORGOT_DESCCRIPTION_LABEL = "AU_FORGOT_DESCCRIPTION_LABEL";
+		public const string AU_FORGOT_SUCCESS_LABEL = "AU_FORGOT_SUCCESS_LABEL";
+		public const string AU_FORGOT_EMAIL_NOTTTRUE_TEXT = "AU_FORGOT_EMAIL_NOTTTRUE_TEXT";
+		public const string AU_FORGOT_BUTTON_LABEL = "AU_FORGOT_BUTTON_LABEL";
+		public const string AU_SUO_BUTTON_LABEL = "AU_SUO_BUTTON_LABEL";
+		public const string AU_MAIN_INTERNET_ERR = "AU_MAIN_INTERNET_ERR";
+	}
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class PlaySound : MonoBehaviour
+{
+	public void Play()
+	{
+		GetComponent<AudioSource>().Play();
+	}
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class Turret : MonoBehaviour
+{
+	public int Rank;
+}
