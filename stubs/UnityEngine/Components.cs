@@ -142,7 +142,6 @@ namespace UnityEngine
 	public struct ContactPoint
 	{
 		public Vector3 point;
-		public Vector3 normal;
 	}
 
 	/// <summary>What OnCollisionEnter/Exit/Stay receive; the host makes it (Host.Collide).</summary>

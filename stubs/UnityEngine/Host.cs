@@ -94,11 +94,11 @@ namespace UnityEngine
 		/// <summary>Registers what Application.LoadLevel(index) builds.</summary>
 		public static void Scene(int index, Action build) { scenes[index] = build; }
 
-		/// <summary>Sends a collision message to target, as the physics engine would when other touches it.</summary>
-		public static void Collide(GameObject target, GameObject other, string message = "OnCollisionEnter")
+		/// <summary>Sends OnCollisionEnter to target, as the physics engine would when other hits it.</summary>
+		public static void Collide(GameObject target, GameObject other)
 		{
 			Collision c = new Collision { gameObject = other, relativeVelocity = Vector3.zero, contacts = new[] { new ContactPoint { point = other.transform.position } } };
-			target.SendMessage(message, c, SendMessageOptions.DontRequireReceiver);
+			target.SendMessage("OnCollisionEnter", c, SendMessageOptions.DontRequireReceiver);
 		}
 
 		internal static void Write(string prefix, object message)
@@ -218,9 +218,18 @@ namespace UnityEngine
 			return new Coroutine();
 		}
 
+		/// <summary>Runs the coroutine to its next yield; one that throws is logged and ends, as in Unity.</summary>
 		static bool Advance(Routine r)
 		{
-			if (!r.body.MoveNext()) return false;
+			try
+			{
+				if (!r.body.MoveNext()) return false;
+			}
+			catch (Exception e)
+			{
+				Write("Error: ", e);
+				return false;
+			}
 			WaitForSeconds wait = r.body.Current as WaitForSeconds;
 			r.frame = Time.frameCount + 1;
 			r.wakeAt = now + (wait == null ? 0f : wait.seconds);

@@ -27,9 +27,7 @@ namespace UnityEngine
 
 	public enum KeyCode
 	{
-		None = 0, Backspace = 8, Tab = 9, Return = 13, Escape = 27, Space = 32,
-		A = 97, D = 100, S = 115, W = 119,
-		Mouse0 = 323, Mouse1 = 324, Mouse2 = 325
+		None = 0, Mouse0 = 323, Mouse1 = 324, Mouse2 = 325
 	}
 
 	public static class Input
