@@ -311,7 +311,7 @@ namespace UnityEngine
 			copy.transform.localPosition = source.transform.position;
 			copy.transform.localRotation = source.transform.rotation;
 			foreach (KeyValuePair<Object, Object> pair in map)
-				if (pair.Key is Component) CopyFields(pair.Key, pair.Value, pair.Key.GetType(), map);
+				if (pair.Key is Component && !(pair.Key is Transform)) CopyFields(pair.Key, pair.Value, pair.Key.GetType(), map);
 			foreach (Transform t in copy.transform.SelfAndDescendants())
 				if (t.gameObject.activeInHierarchy) foreach (Component c in t.gameObject.components.ToArray()) Activate(c);
 			return map[original];
@@ -344,7 +344,7 @@ namespace UnityEngine
 		{
 			for (Type t = type; t != null && t != typeof(Object) && t != typeof(object); t = t.BaseType)
 				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-					if ((f.IsPublic || f.IsDefined(typeof(SerializeField), false)) && !f.IsNotSerialized && !f.IsInitOnly && Serialized(f.FieldType) && !(t == typeof(Transform)))
+					if ((f.IsPublic || f.IsDefined(typeof(SerializeField), false)) && !f.IsNotSerialized && !f.IsInitOnly && Serialized(f.FieldType))
 						f.SetValue(to, CopyValue(f.GetValue(from), map));
 		}
 
