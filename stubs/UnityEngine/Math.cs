@@ -140,7 +140,7 @@ namespace UnityEngine
 
 		const float PI2 = Mathf.PI / 2f;
 
-		static float Wrap(float degrees) { degrees %= 360f; if (degrees < 0f) degrees += 360f; return degrees >= 359.9999f ? 0f : degrees; }
+		static float Wrap(float degrees) { degrees %= 360f; if (degrees < 0f) degrees += 360f; return degrees >= 359.9999f ? 0f : degrees + 0f; }
 
 		public static Quaternion operator *(Quaternion a, Quaternion b)
 		{

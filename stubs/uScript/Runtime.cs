@@ -58,20 +58,20 @@ public class uScript_Global : MonoBehaviour
 	public delegate void uScriptEventHandler(object sender, EventArgs args);
 
 	readonly List<uScriptEventHandler> starts = new List<uScriptEventHandler>(), lateStarts = new List<uScriptEventHandler>();
-	readonly HashSet<Delegate> started = new HashSet<Delegate>(), ready = new HashSet<Delegate>(), lateStarted = new HashSet<Delegate>();
+	readonly HashSet<Delegate> startGiven = new HashSet<Delegate>(), ready = new HashSet<Delegate>(), lateStartGiven = new HashSet<Delegate>();
 
 	public event uScriptEventHandler uScriptStart { add { starts.Add(value); } remove { starts.Remove(value); } }
 	public event uScriptEventHandler uScriptLateStart { add { lateStarts.Add(value); } remove { lateStarts.Remove(value); } }
 
 	void Update()
 	{
-		foreach (uScriptEventHandler h in starts.ToArray()) if (started.Add(h)) h(this, EventArgs.Empty);
+		foreach (uScriptEventHandler h in starts.ToArray()) if (startGiven.Add(h)) h(this, EventArgs.Empty);
 		ready.UnionWith(lateStarts);
 	}
 
 	void LateUpdate()
 	{
-		foreach (uScriptEventHandler h in lateStarts.ToArray()) if (ready.Contains(h) && lateStarted.Add(h)) h(this, EventArgs.Empty);
+		foreach (uScriptEventHandler h in lateStarts.ToArray()) if (ready.Contains(h) && lateStartGiven.Add(h)) h(this, EventArgs.Empty);
 	}
 }
 
