@@ -57,8 +57,9 @@ namespace UnityEngine
 			RunRoutines();
 			Each("LateUpdate");
 			Each("OnGUI");
-			foreach (KeyValuePair<Object, double> d in doomed.ToArray())
-				if (d.Value <= now + 1E-06) { doomed.Remove(d); DestroyNow(d.Key); }
+			List<KeyValuePair<Object, double>> due = doomed.FindAll(d => d.Value <= now + 1E-06);
+			doomed.RemoveAll(d => d.Value <= now + 1E-06);
+			foreach (KeyValuePair<Object, double> d in due) DestroyNow(d.Key);
 			if (pendingLevel >= 0) LoadLevel();
 			wasHeld.Clear();
 			wasHeld.UnionWith(held);
