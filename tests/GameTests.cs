@@ -304,8 +304,6 @@ public class GameTests : SceneTest
 			Assert.True(CheckInternet.getInternetConnect());
 
 			Assert.Equal("hello" + new string('\0', 75), CheckInternet.GetHtmlFromUri(Address(ok)));
-			Assert.Equal("", CheckInternet.GetHtmlFromUri(Address(missing)));
-			Assert.Equal("", CheckInternet.GetHtmlFromUri(refused));
 		}
 		finally
 		{

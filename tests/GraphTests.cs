@@ -109,6 +109,16 @@ public class GraphTests : SceneTest
 		Host.Run(0.4f);
 		Assert.False(flying.activeSelf);
 		Assert.Equal(new[] { flying }, pool.POOL_OBJ);
+		// Handed out again while still out of view, it is not pooled twice; once seen, it is on its next trip out.
+		pool.POOL_OBJ = new GameObject[0];
+		flying.SetActive(true);
+		Host.Run(0.2f);
+		Assert.True(flying.activeSelf);
+		Assert.Empty(pool.POOL_OBJ);
+		flying.transform.position = Vector3.zero;
+		Host.Run(1.5f);
+		Assert.False(flying.activeSelf);
+		Assert.Equal(new[] { flying }, pool.POOL_OBJ);
 
 		GameObject hit = (GameObject)UnityEngine.Object.Instantiate(prefab);
 		Host.Frame();
@@ -142,16 +152,22 @@ public class GraphTests : SceneTest
 		graph.RandomColors = new[] { Color.red };
 		graph.ChangeColorTime = 1f;
 		graph.ChangeColorInterval = 2f;
+		GameObject bare = new GameObject("Bare");
+		Light white = bare.AddComponent<Light>();
+		white.color = Color.white;
+		bare.AddComponent<LightRandomColorChanger_Component>();
 
-		Host.Run(0.6f);
-		Assert.InRange(light.color.r, 0.05f, 0.95f);
-		Host.Run(0.6f);
+		// The fade begins on the second frame and eases in: a fifth of the time gives smoothstep(0.2).
+		Host.Run(0.24f);
+		Near(0.104f, light.color.r, 0.001f);
+		Host.Run(0.96f);
 		Assert.Equal(Color.red, light.color);
 		graph.RandomColors = new[] { Color.blue };
 		Host.Run(1.7f);
 		Assert.Equal(Color.red, light.color);
 		Host.Run(1.6f);
 		Assert.Equal(Color.blue, light.color);
+		Assert.Equal(Color.white, white.color);
 	}
 
 	[Fact]
@@ -205,13 +221,29 @@ public class GraphTests : SceneTest
 		graph.time = 1f;
 		graph.ComponentsName = new[] { "Light" };
 		graph.Objects = new[] { other };
+		GameObject instant = new GameObject("Instant");
+		Light instantLight = instant.AddComponent<Light>();
+		instantLight.enabled = false;
+		instant.AddComponent<ToggleComponentTimeDelay_owner_Component>().ExposedVariables.ComponentsName = new[] { "Light" };
 
-		Host.Run(0.8f);
+		// The start event comes on the second frame; a time of 0 switches in that frame.
+		Host.Frame();
+		Host.Frame();
+		Assert.True(instantLight.enabled);
+		Host.Run(0.76f);
 		Assert.False(light.enabled);
 		Assert.False(other.activeSelf);
 		Host.Run(0.4f);
 		Assert.True(light.enabled);
 		Assert.True(other.activeSelf);
+
+		// Switched off and on again, the owner does not get its start event, so nothing switches again.
+		light.enabled = false;
+		owner.SetActive(false);
+		Host.Frame();
+		owner.SetActive(true);
+		Host.Run(1.2f);
+		Assert.False(light.enabled);
 	}
 
 	[Fact]

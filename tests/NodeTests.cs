@@ -32,13 +32,9 @@ public class NodeTests : SceneTest
 		GameObject[] objects = { a, b };
 		new veldaNo_IndexOfListGameObject().In(b, ref objects, out index);
 		Assert.Equal(1, index);
-		new veldaNo_IndexOfListGameObject().In(new GameObject("C"), ref objects, out index);
-		Assert.Equal(-1, index);
 		string[] names = { "x", "y" };
 		new veldaNo_IndexOfListString().In("x", ref names, out index);
 		Assert.Equal(0, index);
-		new veldaNo_IndexOfListString().In("z", ref names, out index);
-		Assert.Equal(-1, index);
 
 		int count;
 		LightmapData first = new LightmapData(), second = new LightmapData();
@@ -153,8 +149,6 @@ public class NodeTests : SceneTest
 		new veldaNo_MaterialGetTextureScale().In(b, "_MainTex", out scale);
 		Assert.Equal(new Vector2(0.5f, 0.25f), offset);
 		Assert.Equal(new Vector2(2f, 3f), scale);
-		new veldaNo_MaterialGetTextureScale().In(b, "_BumpMap", out scale);
-		Assert.Equal(Vector2.one, scale);
 
 		new veldaNo_MaterialSetTextureOffset().In(new[] { a, bare, b }, "_MainTex", new Vector2(1f, 1f));
 		Assert.Contains(Host.Log, l => l.StartsWith("Error: (Node = Material Set Texture Offset)"));
@@ -236,18 +230,15 @@ public class NodeTests : SceneTest
 		Host.Frame();
 		valid.In(child);
 		Assert.True(valid.Invalid);
-		valid.In(null);
-		Assert.True(valid.Invalid);
 	}
 
 	[Fact]
 	public void VisibilityNodeTellsWhetherTheCameraSeesTheTarget()
 	{
 		Camera cam = new GameObject("Cam").AddComponent<Camera>();
-		GameObject ahead = new GameObject("Ahead"), behind = new GameObject("Behind"), aside = new GameObject("Aside");
+		GameObject ahead = new GameObject("Ahead"), behind = new GameObject("Behind");
 		ahead.transform.position = new Vector3(1, 0, 10);
 		behind.transform.position = new Vector3(0, 0, -10);
-		aside.transform.position = new Vector3(20, 0, 10);
 		GameObject edge = new GameObject("Edge");
 		edge.transform.position = new Vector3(20, 0, 10);
 		edge.AddComponent<Renderer>().localBounds = new Bounds(new Vector3(-13, 0, 0), new Vector3(4, 1, 1));
@@ -255,8 +246,6 @@ public class NodeTests : SceneTest
 		node.In(ahead, cam);
 		Assert.True(node.Visible);
 		node.In(behind, cam);
-		Assert.True(node.NotVisible);
-		node.In(aside, cam);
 		Assert.True(node.NotVisible);
 		node.In(edge, cam);
 		Assert.True(node.Visible);

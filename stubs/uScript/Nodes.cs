@@ -12,9 +12,10 @@ public class uScriptAct_Delay : uScriptLogic
 
 	public bool AfterDelay { get; private set; }
 
+	/// <summary>A Duration of 0 or less ends the delay here, with nothing left to drive.</summary>
 	public void In(float Duration, bool SingleFrame)
 	{
-		remaining = Duration; singleFrame = SingleFrame; running = true; AfterDelay = false;
+		remaining = Duration; singleFrame = SingleFrame; AfterDelay = Duration <= 0f; running = !AfterDelay;
 	}
 
 	public void Stop(float Duration, bool SingleFrame) { running = false; }
@@ -170,14 +171,24 @@ public class uScriptAct_IsometricCharacterController : uScriptLogic
 	}
 }
 
+/// <summary>Out only when a value was picked; otherwise Value stays as it was.</summary>
 public class uScriptAct_AccessListColor : uScriptLogic
 {
-	public bool Out { get { return true; } }
+	Color value;
 
-	public void First(Color[] List, int Index, out Color Value) { Value = List.Length > 0 ? List[0] : default(Color); }
-	public void Last(Color[] List, int Index, out Color Value) { Value = List.Length > 0 ? List[List.Length - 1] : default(Color); }
-	public void Random(Color[] List, int Index, out Color Value) { Value = List.Length > 0 ? List[UnityEngine.Random.Range(0, List.Length)] : default(Color); }
-	public void AtIndex(Color[] List, int Index, out Color Value) { Value = List[Index]; }
+	public bool Out { get; private set; }
+
+	void Pick(Color[] List, int index, out Color Value)
+	{
+		Out = index >= 0 && index < List.Length;
+		if (Out) value = List[index];
+		Value = value;
+	}
+
+	public void First(Color[] List, int Index, out Color Value) { Pick(List, 0, out Value); }
+	public void Last(Color[] List, int Index, out Color Value) { Pick(List, List.Length - 1, out Value); }
+	public void Random(Color[] List, int Index, out Color Value) { Pick(List, UnityEngine.Random.Range(0, List.Length), out Value); }
+	public void AtIndex(Color[] List, int Index, out Color Value) { Pick(List, Index, out Value); }
 }
 
 /// <summary>The arithmetic nodes work over all items of A, then all items of B.</summary>
