@@ -1,6 +1,9 @@
 using UnityEngine;
 using System;
 
+/// <summary>
+/// Transforms a position from screen space into world space, at a distance from the camera.
+/// </summary>
 [NodePath("Actions/Camera")]
 [FriendlyNameAttribute("Camera Screen To World Point", "Transforms a position from screen space into world space, at a distance from the camera.")]
 [NodeHelp("")]

@@ -59,7 +59,6 @@ namespace UnityEngine
 
 	public class Renderer : Component
 	{
-		public bool enabled = true;
 		/// <summary>The mesh's bounds around the object's position; zero size unless the host sets it.</summary>
 		public Bounds localBounds;
 		Material m_Material;
@@ -74,7 +73,6 @@ namespace UnityEngine
 	/// <summary>Every collider of the stand-in is a box of size around center.</summary>
 	public class Collider : Component
 	{
-		public bool enabled = true;
 		public Vector3 center;
 		public Vector3 size;
 

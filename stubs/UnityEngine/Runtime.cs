@@ -27,7 +27,7 @@ namespace UnityEngine
 
 	public enum KeyCode
 	{
-		None = 0, Mouse0 = 323, Mouse1 = 324, Mouse2 = 325
+		Mouse0 = 323, Mouse2 = 325
 	}
 
 	public static class Input

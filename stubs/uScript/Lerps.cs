@@ -8,7 +8,7 @@ using UnityEngine;
 [Serializable]
 public class uScript_Lerper
 {
-	public enum LoopType { None, Loop, PingPong }
+	public enum LoopType { None }
 
 	float seconds, elapsed;
 	bool running, smooth;

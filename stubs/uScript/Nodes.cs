@@ -103,14 +103,8 @@ public class uScriptAct_ToggleComponent : uScriptLogic
 		foreach (GameObject t in targets)
 		{
 			if (t == null) continue;
-			foreach (Component c in t.GetComponents<Component>())
-			{
-				if (Array.IndexOf(names, c.GetType().Name) < 0) continue;
-				System.Reflection.PropertyInfo enabled = c.GetType().GetProperty("enabled");
-				System.Reflection.FieldInfo field = c.GetType().GetField("enabled");
-				if (enabled != null) enabled.SetValue(c, state((bool)enabled.GetValue(c)));
-				else if (field != null) field.SetValue(c, state((bool)field.GetValue(c)));
-			}
+			foreach (Behaviour b in t.GetComponents<Behaviour>())
+				if (Array.IndexOf(names, b.GetType().Name) >= 0) b.enabled = state(b.enabled);
 		}
 	}
 
@@ -220,8 +214,6 @@ public class uScriptAct_MultiplyFloat : uScriptLogic
 
 public class uScriptAct_AddVector3 : uScriptLogic
 {
-	public bool Out { get { return true; } }
-
 	public void In(Vector3[] A, Vector3[] B, out Vector3 Result)
 	{
 		Result = Vector3.zero;
@@ -301,8 +293,6 @@ public class uScriptAct_SetComponentsVector3 : uScriptLogic
 
 public class uScriptAct_QuaternionEuler : uScriptLogic
 {
-	public bool Out { get { return true; } }
-
 	public void In(float x, float y, float z, out Quaternion result) { result = Quaternion.Euler(x, y, z); }
 }
 
@@ -355,9 +345,8 @@ public class uScriptAct_OnInputEventFilter : uScriptLogic
 {
 	public bool KeyDown { get; private set; }
 	public bool KeyHeld { get; private set; }
-	public bool KeyUp { get; private set; }
 
-	public void In(KeyCode KeyCode) { KeyDown = Input.GetKeyDown(KeyCode); KeyHeld = Input.GetKey(KeyCode); KeyUp = Input.GetKeyUp(KeyCode); }
+	public void In(KeyCode KeyCode) { KeyDown = Input.GetKeyDown(KeyCode); KeyHeld = Input.GetKey(KeyCode); }
 }
 
 public class uScriptAct_Concatenate : uScriptLogic
@@ -381,14 +370,11 @@ public class uScriptAct_GetGameObjectName : uScriptLogic
 
 public class uScriptAct_SetGameObjectName : uScriptLogic
 {
-	public bool Out { get { return true; } }
-
 	public void In(GameObject Target, string Name) { Target.name = Name; }
 }
 
 public class uScriptAct_SetBool : uScriptLogic
 {
-	public bool Out { get { return true; } }
 	public bool SetTrue { get; private set; }
 	public bool SetFalse { get; private set; }
 

@@ -13,7 +13,7 @@ public class uScriptLogic
 
 public static class uScriptDebug
 {
-	public enum Type { Message, Warning, Error }
+	public enum Type { Warning, Error }
 
 	public static void Log(string msgString, Type msgType)
 	{
