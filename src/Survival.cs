@@ -70,9 +70,10 @@ public class Survival : MonoBehaviour {
 	}
 	void NewWave(GameObject go)
 	{
-		StartCoroutine(NextWave(TekWave+1));		
+		StartCoroutine(NextWave(++shownWave));		
 	}	
 	public int TekWave;
+	int shownWave = 1;
 	int idx;
 		
 	IEnumerator NextWave(int Ww)
@@ -149,9 +150,9 @@ public class Survival : MonoBehaviour {
 				bosstt = 0;
 				
 				GameObject boss = WaveList[TekWave].BossList[Random.Range(0,WaveList[TekWave].BossList.Length)];
-				// Skips the last three bosses used. The loop only ends if BossList holds a boss
-				// outside that set.
-				while (bosslist.Contains(boss)) 
+				// Skips the last three bosses used while BossList holds a boss outside that set;
+				// otherwise the drawn boss stays.
+				while (bosslist.Contains(boss) && System.Array.Exists(WaveList[TekWave].BossList, b => !bosslist.Contains(b))) 
 				{
 					boss = WaveList[TekWave].BossList[Random.Range(0,WaveList[TekWave].BossList.Length)];
 				}

@@ -30,10 +30,9 @@ public class veldaNo_ConvertObjectToGameObject : uScriptLogic
 			UnityEngine.Component component = (UnityEngine.Component)Target;
 			GameObjectValue = component.gameObject;
 		} else {
-			// Anything else, including null, logs an error and then outputs a newly created empty
-			// GameObject, so the output is never null.
+			// Anything else, including null, logs an error and then outputs null.
 			uScriptDebug.Log("[Convert Object To GameObject] the Target socket contains null or unexspected data. Please check your specified object be sure that it is not null.", uScriptDebug.Type.Error);
-			GameObjectValue = new GameObject();
+			GameObjectValue = null;
 		}
 	}
 }

@@ -78,10 +78,10 @@ public class veldaNo_GizmosDrawCircle : uScriptLogic
 				else
 				{
 	                objBounds = new Bounds(objPos.transform.position, Vector3.zero);
-					var childObjRenderers = objPos.GetComponentsInChildren<MeshFilter>();
-					// With no Renderer on the root, each child found by its MeshFilter adds its
-					// Renderer bounds to the growing box.
-					foreach (MeshFilter childObjRenderer in childObjRenderers) objBounds.Encapsulate(childObjRenderer.GetComponent<Renderer>().bounds);
+					var childObjRenderers = objPos.GetComponentsInChildren<Renderer>();
+					// With no Renderer on the root, each child Renderer adds its bounds to the
+					// growing box.
+					foreach (Renderer childObjRenderer in childObjRenderers) objBounds.Encapsulate(childObjRenderer.bounds);
 				}
 			}
 	        // The radius is the largest half-extent on any axis. Extents of (1, 3, 2) give a

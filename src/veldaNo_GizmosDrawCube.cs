@@ -68,10 +68,9 @@ public class veldaNo_GizmosDrawCube : uScriptLogic
 				else
 				{
 	                objBounds = new Bounds(objectSize.transform.position, Vector3.zero);
-					// The Renderer fallback finds children through MeshFilter and then reads each
-					// one's Renderer bounds.
-					var childObjRenderers = objectSize.GetComponentsInChildren<MeshFilter>();
-					foreach (MeshFilter childObjRenderer in childObjRenderers) objBounds.Encapsulate(childObjRenderer.GetComponent<Renderer>().bounds);
+					// The Renderer fallback grows the box to cover each child Renderer.
+					var childObjRenderers = objectSize.GetComponentsInChildren<Renderer>();
+					foreach (Renderer childObjRenderer in childObjRenderers) objBounds.Encapsulate(childObjRenderer.bounds);
 				}
 			}
 			# endregion

@@ -44,12 +44,11 @@ public class veldaNo_IsVisibleFromCamera : uScriptLogic
 			// always counts as inside the tested bounds. With no children, the node only tests
 			// that single point.
 			targetsBounds = new Bounds(target.transform.position, Vector3.zero);
-			// Children are found through their MeshFilter, and each one's Renderer bounds is then
-			// read. A MeshFilter with no Renderer beside it would make that read fail.
-			var renderers = target.GetComponentsInChildren<MeshFilter>();
-			foreach (MeshFilter renderer in renderers) 
+			// The box then grows to cover each child Renderer's bounds.
+			var renderers = target.GetComponentsInChildren<Renderer>();
+			foreach (Renderer renderer in renderers) 
 			{
-				targetsBounds.Encapsulate(renderer.GetComponent<Renderer>().bounds);
+				targetsBounds.Encapsulate(renderer.bounds);
 			}
 		}
 		

@@ -32,6 +32,6 @@ public class veldaNo_SortListInt : uScriptLogic
 		if(ascending)
 			Array.Sort(sorted);
 		else
-			Array.Sort(sorted, new Comparison<int>((a, b) => b - a));
+			Array.Sort(sorted, new Comparison<int>((a, b) => b.CompareTo(a)));
 	}
 }

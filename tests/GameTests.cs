@@ -114,6 +114,13 @@ public class GameTests : SceneTest
 			Assert.False(StageEnviroment.Current.ReviveEnable);
 		}
 		Assert.Equal(4, Titles().Length);
+
+		NewScene();
+		NewSurvival(-1, NewWave(1, false, Boss("Boss0")), NewWave(0, false, Boss("Lone")));
+		Seconds(3.5f);
+		Object.Destroy(Object.FindObjectsOfType<BossSurvival>().Single().gameObject);
+		Seconds(3.5f);
+		Assert.Equal("Lone(Clone)", Object.FindObjectsOfType<BossSurvival>().Single().name);
 	}
 
 	[Fact]

@@ -95,6 +95,20 @@ public class NodeTests : SceneTest
 		}
 	}
 
+	/// <summary>No Renderer of its own, behind the camera at the origin; one child only has a
+	/// MeshFilter, the other only a Renderer, 20 ahead.</summary>
+	static GameObject Group()
+	{
+		GameObject group = new GameObject("Group"), filtered = new GameObject("Filtered"), drawn = new GameObject("Drawn");
+		group.transform.position = new Vector3(0, 0, -1);
+		filtered.transform.parent = group.transform;
+		filtered.AddComponent<MeshFilter>();
+		drawn.transform.parent = group.transform;
+		drawn.transform.position = new Vector3(2, 0, 19);
+		drawn.AddComponent<Renderer>().localBounds = new Bounds(Vector3.zero, new Vector3(0, 2, 0));
+		return group;
+	}
+
 	[Fact]
 	public void GizmoNodesDrawWhatTheyAreGiven()
 	{
@@ -129,6 +143,11 @@ public class NodeTests : SceneTest
 			("Ray", Vector3.zero, new Vector3(0, 1, 0)),
 			("Icon Star.png", new Vector3(5, 0, 0), Vector3.zero)
 		}, Host.Drawn);
+
+		Host.Drawn.Clear();
+		GameObject group = Group();
+		new veldaNo_GizmosDrawCube().In(group, group, false, true);
+		Assert.Equal(("WireCube", new Vector3(1, 0, 9), new Vector3(2, 2, 20)), Host.Drawn.Single());
 
 		Assert.DoesNotContain(Host.Log, l => l.StartsWith("Error"));
 		new veldaNo_GizmosDrawLine().In("from", Vector3.one);
@@ -221,7 +240,7 @@ public class NodeTests : SceneTest
 		Assert.DoesNotContain(Host.Log, l => l.StartsWith("Error"));
 		new veldaNo_ConvertObjectToGameObject().In(42, out converted);
 		Assert.Contains(Host.Log, l => l.StartsWith("Error: [Convert Object To GameObject]"));
-		Assert.Equal("New Game Object", converted.name);
+		Assert.Null(converted);
 
 		veldaNo_IsGameObjectValid valid = new veldaNo_IsGameObjectValid();
 		valid.In(child);
@@ -248,6 +267,8 @@ public class NodeTests : SceneTest
 		node.In(behind, cam);
 		Assert.True(node.NotVisible);
 		node.In(edge, cam);
+		Assert.True(node.Visible);
+		node.In(Group(), cam);
 		Assert.True(node.Visible);
 	}
 }
