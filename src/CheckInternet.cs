@@ -27,18 +27,18 @@ public class CheckInternet : MonoBehaviour
 
 	}
 
-	public static bool IsInternetConnection9()
+	public static bool IsInternetConnection()
 	{
-		bool is_connnect = false;
+		bool is_connect = false;
 
 		if(Application.internetReachability==NetworkReachability.ReachableViaLocalAreaNetwork || Application.internetReachability==NetworkReachability.ReachableViaCarrierDataNetwork)
 		{
-			is_connnect = true;
+			is_connect = true;
 		}
 		else
 		{
 		}
-		return is_connnect;
+		return is_connect;
 	}
 
 	/// <summary>
@@ -53,7 +53,7 @@ public class CheckInternet : MonoBehaviour
 			string html2 = GetHtmlFromUri(SecondProbeUri);
 			if (html2 == string.Empty)
 			{
-				is_internet_connect = IsInternetConnection9();
+				is_internet_connect = IsInternetConnection();
 
 
 
