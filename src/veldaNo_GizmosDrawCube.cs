@@ -28,8 +28,7 @@ public class veldaNo_GizmosDrawCube : uScriptLogic
 		}
 		else if (position is Vector3)
 		{
-			Vector3 marshal = (Vector3)position;
-			pos = marshal;
+			pos = (Vector3)position;
 		}
 		else
 		{
@@ -84,8 +83,7 @@ public class veldaNo_GizmosDrawCube : uScriptLogic
 		}
 		else if (size is Vector3)
 		{
-			Vector3 marshal = (Vector3)size;
-			objSize = marshal;
+			objSize = (Vector3)size;
 		}
 		else
 		{

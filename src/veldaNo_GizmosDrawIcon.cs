@@ -28,8 +28,7 @@ public class veldaNo_GizmosDrawIcon : uScriptLogic
 		}
 		else if (objectPosition is Vector3)
 		{
-			Vector3 marshal = (Vector3)objectPosition;
-			position = marshal;
+			position = (Vector3)objectPosition;
 		}
 		else
 		{

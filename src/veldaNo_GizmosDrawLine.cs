@@ -26,8 +26,7 @@ public class veldaNo_GizmosDrawLine : uScriptLogic
 		}
 		else if (objectFrom is Vector3)
 		{
-			Vector3 marshal = (Vector3)objectFrom;
-			from = marshal;
+			from = (Vector3)objectFrom;
 		}
 		else
 		{
@@ -47,8 +46,7 @@ public class veldaNo_GizmosDrawLine : uScriptLogic
 		}
 		else if (objectTo is Vector3)
 		{
-			Vector3 marshal = (Vector3)objectTo;
-			to = marshal;
+			to = (Vector3)objectTo;
 		}
 		else
 		{
