@@ -56,17 +56,17 @@ public class veldaNo_GizmosDrawCircle : uScriptLogic
 		float radius;
 		if (objectRadius is GameObject)
 		{
-			GameObject objPos = (GameObject)objectRadius;
+			GameObject objRadius = (GameObject)objectRadius;
 	        
 			Bounds objBounds;
 			# region If 'Use Collider' assign the Collider bounds, otherwise assign the Renderer bounds.
 			if (useCollider) 
 			{
-				if (null != objPos.GetComponent<Collider>()) objBounds = objPos.GetComponent<Collider>().bounds;
+				if (null != objRadius.GetComponent<Collider>()) objBounds = objRadius.GetComponent<Collider>().bounds;
 				else
 				{
-					objBounds = new Bounds(objPos.transform.position, Vector3.zero);
-					var childObjColliders = objPos.GetComponentsInChildren<Collider>();
+					objBounds = new Bounds(objRadius.transform.position, Vector3.zero);
+					var childObjColliders = objRadius.GetComponentsInChildren<Collider>();
 					// With no Collider on the root, the bounds start as a point at the root's
 					// position and grow to cover each child Collider.
 					foreach (Collider childObjCollider in childObjColliders) objBounds.Encapsulate(childObjCollider.GetComponent<Collider>().bounds);
@@ -74,11 +74,11 @@ public class veldaNo_GizmosDrawCircle : uScriptLogic
 			}
 			else
 			{
-				if (null != objPos.GetComponent<Renderer>()) objBounds = objPos.GetComponent<Renderer>().bounds;
+				if (null != objRadius.GetComponent<Renderer>()) objBounds = objRadius.GetComponent<Renderer>().bounds;
 				else
 				{
-	                objBounds = new Bounds(objPos.transform.position, Vector3.zero);
-					var childObjRenderers = objPos.GetComponentsInChildren<Renderer>();
+	                objBounds = new Bounds(objRadius.transform.position, Vector3.zero);
+					var childObjRenderers = objRadius.GetComponentsInChildren<Renderer>();
 					// With no Renderer on the root, each child Renderer adds its bounds to the
 					// growing box.
 					foreach (Renderer childObjRenderer in childObjRenderers) objBounds.Encapsulate(childObjRenderer.bounds);
